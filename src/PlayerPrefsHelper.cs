@@ -1,0 +1,12 @@
+using UnityEngine;
+
+public static class PlayerPrefsHelper {
+
+	public static int GetInt (string key) {
+		return PlayerPrefs.GetInt(key);
+	}
+
+	public static void SetInt (string key, int value) {
+		PlayerPrefs.SetInt(key, value);
+	}
+}
